@@ -4,7 +4,7 @@ using UnityEngine;
 public class HazardLevelThreeLoader : MonoBehaviour {
 
 	void OnCollisionEnter ( Collision nesne  ){
-		if ((nesne.gameObject.tag == "yanma")) {
+		if (nesne.gameObject.tag == "yanma") {
 			Time.timeScale = 0f;
 			Time.timeScale = 1f;
 			Application.LoadLevel (3);
