@@ -9,8 +9,8 @@ public static class Program {
 	public static void Main (string[] args) {
 		Type type = typeof (Program).Assembly.GetType (args[0]);
 		object script = Activator.CreateInstance (type);
-		Collision nesne = new Collision { gameObject = new GameObject { tag = args[1] } };
-		type.GetMethod ("OnCollisionEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (script, new object[] { nesne });
+		Collision collision = new Collision { gameObject = new GameObject { tag = args[1] } };
+		type.GetMethod ("OnCollisionEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (script, new object[] { collision });
 		Console.WriteLine ("level: " + Application.loadedLevel);
 	}
 }
